@@ -63,6 +63,7 @@ return M
     public void NothingLoadsWhileTheGateIsShutAndStartWaitsForTheLoad()
     {
         GateOpen = false;
+        Eval("events = nil");
         try
         {
             var behaviour = Spawn(Lifecycle, false);

@@ -156,7 +156,7 @@ namespace UnityEngine
             {
                 throw new AndroidJavaException("java.lang.NoSuchMethodError: " + name);
             }
-            return ToJava(result, returnType);
+            return returnType == typeof(void) ? null : ToJava(result, returnType);
         }
 
         /// <summary>

@@ -1,0 +1,16 @@
+// Stand-in for Unity's Screen: the device's orientation, which the game may set. Not Unity.
+namespace UnityEngine
+{
+    public enum ScreenOrientation
+    {
+        Portrait = 1,
+        PortraitUpsideDown = 2,
+        LandscapeLeft = 3,
+        LandscapeRight = 4,
+    }
+
+    public sealed class Screen
+    {
+        public static ScreenOrientation orientation { get; set; } = ScreenOrientation.LandscapeLeft;
+    }
+}
