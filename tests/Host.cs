@@ -49,6 +49,11 @@ public abstract class Host : IDisposable
         return behaviour;
     }
 
+    protected static Injection Inject(string name, UnityEngine.Object value)
+    {
+        return new Injection { name = name, value = value };
+    }
+
     protected static string WriteScript(string lua)
     {
         string path = Path.Combine(Path.GetTempPath(), "luatest-" + Guid.NewGuid().ToString("N") + ".lua");

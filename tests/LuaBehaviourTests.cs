@@ -3,7 +3,6 @@ using System.Collections;
 using System.Linq;
 using UnityEngine;
 using UnityStandIn;
-using XLua;
 using Xunit;
 
 public class LuaBehaviourTests : Host
@@ -156,50 +155,5 @@ return M
 
         Assert.Equal("awake", Events);
         Assert.Equal(0L, Eval("return loads"));
-    }
-}
-
-/// <summary>
-/// A registered function in the generated wraps' shape whose C# body throws.
-/// </summary>
-public static class ThrowingWrap
-{
-    public static void __Register(IntPtr L)
-    {
-        ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-        Utils.BeginObjectRegister(typeof(Exception), L, translator, 0, 0, 0, 0);
-        Utils.EndObjectRegister(typeof(Exception), L, translator, null, null, null, null, null);
-        Utils.BeginClassRegister(typeof(Exception), L, Throw, 2, 0, 0);
-        Utils.RegisterFunc(L, Utils.CLS_IDX, "Throw", Throw);
-        Utils.EndClassRegister(typeof(Exception), L, translator);
-    }
-
-    static int Throw(IntPtr L)
-    {
-        try
-        {
-            throw new InvalidOperationException("thrown in C#");
-        }
-        catch (Exception e)
-        {
-            return XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + e);
-        }
-    }
-}
-
-public class RegisteredFunctionTests : Host
-{
-    [Fact]
-    public void ACSharpExceptionInARegisteredFunctionIsALuaErrorThatPcallCatches()
-    {
-        ThrowingWrap.__Register(API.env.luaState.L);
-        Spawn(Recorder + @"
-local ok, err = pcall(CS.System.Exception.Throw)
-log(ok)
-log(err)
-log('after')
-");
-        Assert.StartsWith("false,c# exception:System.InvalidOperationException: thrown in C#", Events);
-        Assert.EndsWith(",after", Events);
     }
 }

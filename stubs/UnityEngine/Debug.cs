@@ -37,6 +37,11 @@ namespace UnityEngine
             Application.Report(Convert.ToString(message), Environment.StackTrace, LogType.Log);
         }
 
+        public static void LogError(object message)
+        {
+            Application.Report(Convert.ToString(message), Environment.StackTrace, LogType.Error);
+        }
+
         public static void LogError(object message, Object context)
         {
             Application.Report(Convert.ToString(message), Environment.StackTrace, LogType.Error);

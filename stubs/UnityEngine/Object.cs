@@ -26,6 +26,15 @@ namespace UnityEngine
             Player.Destroy(obj);
         }
 
+        /// <summary>
+        /// Copies a GameObject under parent: its name, active state, transform values, component
+        /// types and children. Component fields are not copied.
+        /// </summary>
+        public static T Instantiate<T>(T original, Transform parent) where T : Object
+        {
+            return (T)(Object)((GameObject)(Object)original).Clone(parent);
+        }
+
         public override string ToString()
         {
             return name + " (" + GetType().FullName + ")";
@@ -71,6 +80,31 @@ namespace UnityEngine
         public bool activeInHierarchy
         {
             get { return active && !destroyed && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); }
+        }
+
+        internal GameObject Clone(Transform parent)
+        {
+            var copy = new GameObject(name + "(Clone)", transform.GetType());
+            copy.active = false;
+            copy.transform.position = transform.position;
+            if (transform is RectTransform)
+            {
+                ((RectTransform)copy.transform).sizeDelta = ((RectTransform)transform).sizeDelta;
+            }
+            foreach (var component in components)
+            {
+                if (!(component is Transform))
+                {
+                    copy.AddComponent(component.GetType());
+                }
+            }
+            foreach (var child in transform.children)
+            {
+                child.gameObject.Clone(copy.transform);
+            }
+            copy.transform.SetParent(parent);
+            copy.SetActive(active);
+            return copy;
         }
 
         void Attach(Component component)
@@ -192,6 +226,18 @@ namespace UnityEngine
         Transform parentTransform;
         internal readonly List<Transform> children = new List<Transform>();
 
+        public Vector3 position { get; set; }
+
+        public int childCount
+        {
+            get { return children.Count; }
+        }
+
+        public Transform GetChild(int index)
+        {
+            return children[index];
+        }
+
         public Transform parent
         {
             get { return parentTransform; }
@@ -215,5 +261,6 @@ namespace UnityEngine
 
     public class RectTransform : Transform
     {
+        public Vector2 sizeDelta { get; set; }
     }
 }

@@ -1,4 +1,5 @@
-// Stand-in for Unity's Screen: the device's orientation, which the game may set. Not Unity.
+// Stand-in for Unity's Screen: the device's size in pixels, and its orientation, which the game may
+// set. Not Unity.
 namespace UnityEngine
 {
     public enum ScreenOrientation
@@ -12,5 +13,9 @@ namespace UnityEngine
     public sealed class Screen
     {
         public static ScreenOrientation orientation { get; set; } = ScreenOrientation.LandscapeLeft;
+
+        public static int width { get; set; } = 1920;
+
+        public static int height { get; set; } = 1080;
     }
 }
