@@ -17,6 +17,7 @@ namespace XLua.CSObjectWrap
             (typeof(GameReportUtil), GameReportUtilWrap.__Register),
             (typeof(GuideMask), GuideMaskWrap.__Register),
             (typeof(EventTriggerListener), EventTriggerListenerWrap.__Register),
+            (typeof(LTDescr), LTDescrWrap.__Register),
         };
     }
 }

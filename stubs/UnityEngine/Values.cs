@@ -1,4 +1,4 @@
-// Stand-in for Unity's value types: plain structs with the engine's public fields. Not Unity.
+// Stand-in for Unity's value types and plain asset and UI component types. Not Unity.
 namespace UnityEngine
 {
     public struct Vector2
@@ -25,5 +25,47 @@ namespace UnityEngine
             this.y = y;
             this.z = z;
         }
+    }
+}
+
+namespace UnityEngine
+{
+    public struct Color
+    {
+        public float r;
+        public float g;
+        public float b;
+        public float a;
+    }
+
+    public struct Rect
+    {
+        public float x;
+        public float y;
+        public float width;
+        public float height;
+    }
+
+    public class Sprite : Object
+    {
+    }
+
+    public class SpriteRenderer : Component
+    {
+    }
+}
+
+namespace UnityEngine.UI
+{
+    public class Image : MonoBehaviour
+    {
+    }
+
+    public class RawImage : MonoBehaviour
+    {
+    }
+
+    public class Text : MonoBehaviour
+    {
     }
 }

@@ -8,6 +8,172 @@ namespace XLua.CSObjectWrap
     public partial class LTDescrWrap 	
     {
         
+        public static void __Register(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            System.Type type = typeof(LTDescr);
+            // 87 methods, 46 getters and 10 setters, one registration each below; keep the counts in
+            // step with them.
+            Utils.BeginObjectRegister(type, L, translator, 0, 87, 46, 10);
+
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "ToString", _m_ToString);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "reset", _m_reset);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setMoveX", _m_setMoveX);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setMoveY", _m_setMoveY);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setMoveZ", _m_setMoveZ);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setMoveLocalX", _m_setMoveLocalX);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setMoveLocalY", _m_setMoveLocalY);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setMoveLocalZ", _m_setMoveLocalZ);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setMoveCurved", _m_setMoveCurved);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setMoveCurvedLocal", _m_setMoveCurvedLocal);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setMoveSpline", _m_setMoveSpline);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setMoveSplineLocal", _m_setMoveSplineLocal);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setScaleX", _m_setScaleX);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setScaleY", _m_setScaleY);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setScaleZ", _m_setScaleZ);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setRotateX", _m_setRotateX);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setRotateY", _m_setRotateY);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setRotateZ", _m_setRotateZ);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setRotateAround", _m_setRotateAround);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setRotateAroundLocal", _m_setRotateAroundLocal);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setAlpha", _m_setAlpha);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setTextAlpha", _m_setTextAlpha);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setAlphaVertex", _m_setAlphaVertex);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setColor", _m_setColor);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setCallbackColor", _m_setCallbackColor);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setTextColor", _m_setTextColor);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setCanvasAlpha", _m_setCanvasAlpha);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setCanvasGroupAlpha", _m_setCanvasGroupAlpha);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setCanvasColor", _m_setCanvasColor);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setCanvasMoveX", _m_setCanvasMoveX);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setCanvasMoveY", _m_setCanvasMoveY);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setCanvasMoveZ", _m_setCanvasMoveZ);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setCanvasRotateAround", _m_setCanvasRotateAround);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setCanvasRotateAroundLocal", _m_setCanvasRotateAroundLocal);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setCanvasPlaySprite", _m_setCanvasPlaySprite);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setCanvasMove", _m_setCanvasMove);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setCanvasScale", _m_setCanvasScale);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setCanvasSizeDelta", _m_setCanvasSizeDelta);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setCallback", _m_setCallback);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setValue3", _m_setValue3);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setMove", _m_setMove);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setMoveLocal", _m_setMoveLocal);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setMoveToTransform", _m_setMoveToTransform);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setRotate", _m_setRotate);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setRotateLocal", _m_setRotateLocal);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setScale", _m_setScale);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setGUIMove", _m_setGUIMove);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setGUIMoveMargin", _m_setGUIMoveMargin);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setGUIScale", _m_setGUIScale);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setGUIAlpha", _m_setGUIAlpha);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setGUIRotate", _m_setGUIRotate);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setDelayedSound", _m_setDelayedSound);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "updateNow", _m_updateNow);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setSpeed", _m_setSpeed);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setRepeat", _m_setRepeat);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setLoopType", _m_setLoopType);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setUseEstimatedTime", _m_setUseEstimatedTime);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setIgnoreTimeScale", _m_setIgnoreTimeScale);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setUseFrames", _m_setUseFrames);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setUseManualTime", _m_setUseManualTime);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setLoopCount", _m_setLoopCount);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setLoopOnce", _m_setLoopOnce);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setLoopClamp", _m_setLoopClamp);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setLoopPingPong", _m_setLoopPingPong);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setOnComplete", _m_setOnComplete);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setOnCompleteParam", _m_setOnCompleteParam);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setOnUpdate", _m_setOnUpdate);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setOnUpdateRatio", _m_setOnUpdateRatio);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setOnUpdateObject", _m_setOnUpdateObject);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setOnUpdateVector2", _m_setOnUpdateVector2);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setOnUpdateVector3", _m_setOnUpdateVector3);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setOnUpdateColor", _m_setOnUpdateColor);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setOnUpdateParam", _m_setOnUpdateParam);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setOrientToPath", _m_setOrientToPath);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setOrientToPath2d", _m_setOrientToPath2d);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setRect", _m_setRect);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setPath", _m_setPath);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setPoint", _m_setPoint);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setDestroyOnComplete", _m_setDestroyOnComplete);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setAudio", _m_setAudio);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setOnCompleteOnRepeat", _m_setOnCompleteOnRepeat);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setOnCompleteOnStart", _m_setOnCompleteOnStart);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setSprites", _m_setSprites);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setFrameRate", _m_setFrameRate);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setOnStart", _m_setOnStart);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setDirection", _m_setDirection);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setRecursive", _m_setRecursive);
+
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "from", _g_get_from);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "to", _g_get_to);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "easeInternal", _g_get_easeInternal);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "initInternal", _g_get_initInternal);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "uniqueId", _g_get_uniqueId);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "id", _g_get_id);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "optional", _g_get_optional);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "toggle", _g_get_toggle);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "useEstimatedTime", _g_get_useEstimatedTime);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "useFrames", _g_get_useFrames);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "useManualTime", _g_get_useManualTime);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "usesNormalDt", _g_get_usesNormalDt);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "hasInitiliazed", _g_get_hasInitiliazed);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "hasExtraOnCompletes", _g_get_hasExtraOnCompletes);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "hasPhysics", _g_get_hasPhysics);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "onCompleteOnRepeat", _g_get_onCompleteOnRepeat);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "onCompleteOnStart", _g_get_onCompleteOnStart);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "useRecursion", _g_get_useRecursion);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "ratioPassed", _g_get_ratioPassed);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "passed", _g_get_passed);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "delay", _g_get_delay);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "time", _g_get_time);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "speed", _g_get_speed);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "lastVal", _g_get_lastVal);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "loopCount", _g_get_loopCount);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "counter", _g_get_counter);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "direction", _g_get_direction);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "directionLast", _g_get_directionLast);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "overshoot", _g_get_overshoot);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "period", _g_get_period);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "scale", _g_get_scale);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "destroyOnComplete", _g_get_destroyOnComplete);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "trans", _g_get_trans);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "ltRect", _g_get_ltRect);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "type", _g_get_type);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "tweenType", _g_get_tweenType);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "loopType", _g_get_loopType);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "hasUpdateCallback", _g_get_hasUpdateCallback);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "easeMethod", _g_get_easeMethod);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "spriteRen", _g_get_spriteRen);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "rectTransform", _g_get_rectTransform);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "uiText", _g_get_uiText);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "uiImage", _g_get_uiImage);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "rawImage", _g_get_rawImage);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "sprites", _g_get_sprites);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "_optional", _g_get__optional);
+
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "from", _s_set_from);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "to", _s_set_to);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "easeInternal", _s_set_easeInternal);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "initInternal", _s_set_initInternal);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "optional", _s_set_optional);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "toggle", _s_set_toggle);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "useEstimatedTime", _s_set_useEstimatedTime);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "useFrames", _s_set_useFrames);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "useManualTime", _s_set_useManualTime);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "usesNormalDt", _s_set_usesNormalDt);
+
+            Utils.EndObjectRegister(type, L, translator, null, null, null, null, null);
+
+            // No static functions, so the class-field count is 1; dt, val and newVect are the static
+            // getters.
+            Utils.BeginClassRegister(type, L, __CreateInstance, 1, 3, 0);
+            Utils.RegisterFunc(L, Utils.CLS_GETTER_IDX, "val", _g_get_val);
+            Utils.RegisterFunc(L, Utils.CLS_GETTER_IDX, "dt", _g_get_dt);
+            Utils.RegisterFunc(L, Utils.CLS_GETTER_IDX, "newVect", _g_get_newVect);
+
+            Utils.EndClassRegister(type, L, translator);
+        }
+        
         /// <summary>
         /// Lua calls this to construct a descriptor. The attribute marks the static method as
         /// callable from native code, which ahead-of-time compiled players need for any method
