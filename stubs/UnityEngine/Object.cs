@@ -72,11 +72,6 @@ namespace UnityEngine
             get { return (Transform)components[0]; }
         }
 
-        public bool activeSelf
-        {
-            get { return active; }
-        }
-
         public bool activeInHierarchy
         {
             get { return active && !destroyed && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); }
@@ -175,24 +170,8 @@ namespace UnityEngine
 
     public class Behaviour : Component
     {
-        bool isEnabled = true;
         // What the player loop has seen: Awake sent, Start sent, OnEnable sent without OnDisable.
         internal bool awoken, started, live;
-
-        public bool enabled
-        {
-            get { return isEnabled; }
-            set
-            {
-                isEnabled = value;
-                Player.Refresh(this);
-            }
-        }
-
-        public bool isActiveAndEnabled
-        {
-            get { return live; }
-        }
     }
 
     public class MonoBehaviour : Behaviour

@@ -100,8 +100,9 @@ namespace UnityStandIn
                 b.awoken = true;
                 Send(b, "Awake");
             }
-            bool live = !b.destroyed && b.gameObject.activeInHierarchy && b.enabled;
-            if (!b.gameObject.activeInHierarchy)
+            // Read again: Awake may have deactivated the object.
+            bool live = b.gameObject.activeInHierarchy;
+            if (!live)
             {
                 StopCoroutines(b);
             }

@@ -14,7 +14,7 @@ namespace XLua
         }
     }
 
-    public class LuaEnv : IDisposable
+    public class LuaEnv
     {
         // The helpers keep every table access that may reach a metamethod inside Lua, where an
         // error is caught by pcall instead of unwinding through C# frames.
@@ -240,17 +240,6 @@ return h
         {
             PushFunction(L, function);
             CallHelper(L, "wrap", 1, 1);
-        }
-
-        public void Dispose()
-        {
-            if (lua == null)
-            {
-                return;
-            }
-            ObjectTranslatorPool.Instance.Remove(lua.Handle);
-            lua.Close();
-            lua = null;
         }
     }
 }

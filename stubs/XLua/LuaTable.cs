@@ -68,7 +68,7 @@ namespace XLua
 
         public void Dispose()
         {
-            if (reference != 0 && env.lua != null)
+            if (reference != 0)
             {
                 env.lua.Unref(LuaRegistry.Index, reference);
             }

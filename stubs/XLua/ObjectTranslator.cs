@@ -27,14 +27,6 @@ namespace XLua
             }
         }
 
-        internal void Remove(IntPtr L)
-        {
-            lock (translators)
-            {
-                translators.Remove(L);
-            }
-        }
-
         /// <summary>
         /// Finds the translator of the state L belongs to; L may be a coroutine of that state.
         /// </summary>
