@@ -35,6 +35,12 @@ return M
         var target = new GameObject("target");
         var behaviour = Spawn(Lifecycle, true, new Injection { name = "target", value = target });
         Assert.Equal("init,true,target (UnityEngine.GameObject),host (LuaBehaviour),host (UnityEngine.GameObject),host (UnityEngine.Transform),awake,enable", Events);
+        string id;
+        LuaBehaviourFunc start;
+        behaviour.GetChunk().Get("id", out id);
+        behaviour.GetChunk().Get("start", out start);
+        Assert.Equal("instance", id);
+        Assert.NotNull(start);
 
         Player.RunFrames(2);
         behaviour.gameObject.SetActive(false);
@@ -44,18 +50,6 @@ return M
 
         Assert.EndsWith("enable,start,fixed,update,fixed,update,disable,enable,disable,destroy", Events);
         Assert.Contains(behaviour, LoadedScripts);
-    }
-
-    [Fact]
-    public void GetChunkReturnsTheInstanceTableThatReadsThroughTheScript()
-    {
-        var behaviour = Spawn(Lifecycle);
-        string id;
-        LuaBehaviourFunc start;
-        behaviour.GetChunk().Get("id", out id);
-        behaviour.GetChunk().Get("start", out start);
-        Assert.Equal("instance", id);
-        Assert.NotNull(start);
     }
 
     [Fact]
