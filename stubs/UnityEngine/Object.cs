@@ -46,10 +46,6 @@ namespace UnityEngine
         internal readonly List<Component> components = new List<Component>();
         bool active = true;
 
-        public GameObject() : this("New Game Object")
-        {
-        }
-
         /// <summary>
         /// A RectTransform among the components takes the place of the Transform, as in Unity.
         /// </summary>
@@ -159,12 +155,6 @@ namespace UnityEngine
         public override string name
         {
             get { return gameObject == null ? null : gameObject.name; }
-            set { gameObject.name = value; }
-        }
-
-        public T GetComponent<T>()
-        {
-            return gameObject.GetComponent<T>();
         }
     }
 
@@ -220,7 +210,6 @@ namespace UnityEngine
         public Transform parent
         {
             get { return parentTransform; }
-            set { SetParent(value); }
         }
 
         public void SetParent(Transform parent)
