@@ -20,7 +20,7 @@ namespace UnityStandIn
         static readonly List<UnityEngine.Object> pendingDestroy = new List<UnityEngine.Object>();
         static readonly Dictionary<string, MethodInfo> messages = new Dictionary<string, MethodInfo>();
 
-        public static int frameCount { get; private set; }
+        static int frameCount;
 
         public static void RunFrame()
         {
