@@ -140,14 +140,29 @@ return M
     }
 
     [Fact]
-    public void ResetRunsTheScriptsAwakeAgainWithoutLoadingIt()
+    public void ScriptReachesItsBehaviourThroughBehav()
     {
-        var behaviour = Spawn(Lifecycle.Replace("local M = {}", "loads = (loads or 0) + 1\nlocal M = {}"));
-        Eval("loads = 0 events = {}");
+        Spawn(Recorder + @"
+loads = (loads or 0) + 1
+local M = {}
+M.__index = M
+function M:awake() log('awake') end
+function M:start()
+    local b = self.behav
+    log(b.luaScriptLoadFinished)
+    log(b:GetChunk() == self)
+    b.data = { level = 3 }
+    log(b.data.level)
+    b:YieldAndCallback(nil, function() log('callback') end)
+    log('yielded')
+    b:reset()
+end
+function M:update() log('update') end
+return M
+");
+        Player.RunFrames(2);
 
-        behaviour.reset();
-
-        Assert.Equal("awake", Events);
-        Assert.Equal(0L, Eval("return loads"));
+        Assert.Equal("awake,true,true,3,yielded,awake,update,update,callback", Events);
+        Assert.Equal(1L, Eval("return loads"));
     }
 }

@@ -206,6 +206,33 @@ return nil
     }
 
     [Fact]
+    public void MainThreadTakesTheFeedAndReadsStructsTheWrapsHandOver()
+    {
+        Spawn(Recorder + @"
+local D = CS.ActionLayer.DataProvider
+D.Reset()
+D.frameEnqueue({ frameIndex = 4, time = 0.5 })
+D.frameEnqueue({ frameIndex = 5, time = 1.5 })
+log(D.frameInfoQueue.Count)
+local ok, f = D.frameInfoQueue:TryDequeue()
+log(ok) log(f.frameIndex) log(f.time)
+D.frameInfoQueue:TryDequeue()
+log(D.frameInfoQueue:TryDequeue())
+local ball = CS.ActionLayer.BallFrame()
+ball:setBallFrameInfo(1, 2, 3, 4, 5, 6, 7, 'shot', 8)
+local p = ball.position
+log(p.x) log(p.y) log(p.z) log(p.w)
+local d = CS.LTDescr()
+d.from = { x = 1, y = 2, z = 3 }
+d.to = { x = 4, y = 5, z = 6 }
+log(d.from.x) log(d.from.y) log(d.from.z) log(d.to.x) log(d.to.y) log(d.to.z)
+return nil
+");
+
+        Assert.Equal("2,true,4,0.5,false,3.0,4.0,5.0,6.0,1.0,2.0,3.0,4.0,5.0,6.0", Events);
+    }
+
+    [Fact]
     public void GameReportEventsReachTheSdkWithTheirArgumentsInOrder()
     {
         var sdk = AndroidObjectFactory.LGSDK;
@@ -381,5 +408,36 @@ return nil
         {
             Assert.StartsWith(expected[i], events[i]);
         }
+    }
+
+    [Fact]
+    public void ReflectedMembersMisusedFromLuaAreLuaErrorsOrNil()
+    {
+        var behaviour = Spawn(Recorder + @"
+local function try(f, ...)
+    local ok, err = pcall(f, ...)
+    log(tostring(ok) .. ' ' .. tostring(err):match('^[^\n]*'))
+end
+local M = {}
+M.__index = M
+function M:start()
+    local b = self.behav
+    try(b.YieldAndCallback, b, 'not a callback', 'nor this')
+    try(b.GetChunk, b, 1)
+    try(function() b.nosuchfield = 1 end)
+    try(function() b.luaScriptLoadFinished = false end)
+    try(self.transform.GetChild, self.transform, 5)
+    log(b.luaScriptLodFinished)
+    log('after')
+end
+return M
+");
+        Player.RunFrame();
+
+        // The assignment errors point at the script's own lines.
+        Assert.Matches("^false invalid arguments to YieldAndCallback,false invalid arguments to GetChunk,"
+            + "false [^,]*:14: cannot set nosuchfield, no such field,false [^,]*:15: cannot set luaScriptLoadFinished, no such field,"
+            + "false c# exception:System.ArgumentOutOfRangeException.*,nil,after$", Events);
+        Assert.True(behaviour.luaScriptLoadFinished);
     }
 }

@@ -49,6 +49,24 @@ function h.endobj(meta, methods, getters, setters)
         s(o, v)
     end
 end
+function h.reflection(index, newindex, call)
+    return function()
+        local meta, methods = h.newmeta(), {}
+        meta.__index = function(o, k)
+            local m = methods[k]
+            if m ~= nil then return m end
+            local v, isMethod = index(o, k)
+            if not isMethod then return v end
+            m = function(self, ...) return call(self, k, ...) end
+            methods[k] = m
+            return m
+        end
+        meta.__newindex = function(o, k, v)
+            if not newindex(o, k, v) then noField(k) end
+        end
+        return meta
+    end
+end
 function h.endcls(path, cls, meta, getters, setters)
     meta.__index = function(t, k)
         local g = getters[k]

@@ -1,6 +1,8 @@
 // Stand-in for xLua's ObjectTranslator: moves values between C# and Lua for the generated wraps.
 // C# objects live in Lua as userdata holding an id, with their type's registered metatable;
-// structs are copied in and written back by Update. Not xLua itself.
+// structs are copied in and written back by Update. A type with no registered wrap in its base chain
+// gets a metatable that reaches the object's public instance fields, properties and methods by name
+// through reflection, as xLua does. Not xLua itself.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -75,7 +77,7 @@ namespace XLua
         readonly Dictionary<Type, int> registeredMetas = new Dictionary<Type, int>();
         readonly Dictionary<Type, int> metaOfType = new Dictionary<Type, int>();
         readonly int cacheRef;
-        int nextId = 1, plainMetaRef;
+        int nextId = 1, reflectionRef;
 
         internal ObjectTranslator(LuaEnv env)
         {
@@ -168,8 +170,8 @@ namespace XLua
         }
 
         /// <summary>
-        /// Pushes the metatable of the nearest registered type in the object's base chain, or a plain
-        /// one that only finalizes and prints.
+        /// Pushes the metatable of the nearest registered type in the object's base chain, or one
+        /// that reaches the type's public instance members through reflection.
         /// </summary>
         void PushMeta(KeraLua.Lua lua, Type type)
         {
@@ -182,16 +184,164 @@ namespace XLua
                 }
                 if (reference == 0)
                 {
-                    if (plainMetaRef == 0)
+                    if (reflectionRef == 0)
                     {
-                        env.CallHelper(lua.Handle, "newmeta", 0, 1);
-                        plainMetaRef = lua.Ref(LuaRegistry.Index);
+                        env.PushWrapped(lua.Handle, ReflectionIndex);
+                        env.PushWrapped(lua.Handle, ReflectionNewIndex);
+                        env.PushWrapped(lua.Handle, ReflectionCall);
+                        env.CallHelper(lua.Handle, "reflection", 3, 1);
+                        reflectionRef = lua.Ref(LuaRegistry.Index);
                     }
-                    reference = plainMetaRef;
+                    lua.RawGetInteger(LuaRegistry.Index, reflectionRef);
+                    env.Call(lua.Handle, 0, 1);
+                    reference = lua.Ref(LuaRegistry.Index);
                 }
                 metaOfType[type] = reference;
             }
             lua.RawGetInteger(LuaRegistry.Index, reference);
+        }
+
+        static MemberInfo[] PublicMembers(KeraLua.Lua lua, object o)
+        {
+            string name = lua.Type(2) == LuaType.String ? lua.ToString(2, false) : "";
+            return o.GetType().GetMember(name, BindingFlags.Public | BindingFlags.Instance);
+        }
+
+        /// <summary>
+        /// __index by reflection: the value of a public field or property, or nil and true when the
+        /// name is a public method.
+        /// </summary>
+        int ReflectionIndex(IntPtr L)
+        {
+            try
+            {
+                var lua = KeraLua.Lua.FromIntPtr(L);
+                object o = FastGetCSObj(L, 1);
+                foreach (var member in PublicMembers(lua, o))
+                {
+                    var property = member as PropertyInfo;
+                    if (member is FieldInfo)
+                    {
+                        Push(L, ((FieldInfo)member).GetValue(o));
+                        return 1;
+                    }
+                    if (property != null && property.GetIndexParameters().Length == 0 && property.GetGetMethod() != null)
+                    {
+                        Push(L, property.GetValue(o, BindingFlags.DoNotWrapExceptions, null, null, null));
+                        return 1;
+                    }
+                    if (member is MethodInfo)
+                    {
+                        lua.PushNil();
+                        lua.PushBoolean(true);
+                        return 2;
+                    }
+                }
+                lua.PushNil();
+                return 1;
+            }
+            catch (Exception e)
+            {
+                return LuaDLL.Lua.luaL_error(L, "c# exception:" + e);
+            }
+        }
+
+        /// <summary>
+        /// __newindex by reflection: sets a public field or property and returns true, or returns
+        /// false when there is none by that name.
+        /// </summary>
+        int ReflectionNewIndex(IntPtr L)
+        {
+            try
+            {
+                var lua = KeraLua.Lua.FromIntPtr(L);
+                object o = FastGetCSObj(L, 1);
+                bool found = false;
+                foreach (var member in PublicMembers(lua, o))
+                {
+                    var field = member as FieldInfo;
+                    var property = member as PropertyInfo;
+                    if (field != null && !field.IsInitOnly)
+                    {
+                        field.SetValue(o, GetObject(L, 3, field.FieldType));
+                        found = true;
+                        break;
+                    }
+                    if (property != null && property.GetIndexParameters().Length == 0 && property.GetSetMethod() != null)
+                    {
+                        property.SetValue(o, GetObject(L, 3, property.PropertyType), BindingFlags.DoNotWrapExceptions, null, null, null);
+                        found = true;
+                        break;
+                    }
+                }
+                lua.PushBoolean(found);
+                return 1;
+            }
+            catch (Exception e)
+            {
+                return LuaDLL.Lua.luaL_error(L, "c# exception:" + e);
+            }
+        }
+
+        /// <summary>
+        /// Calls the public method named at 2 on the object at 1 with the arguments after them,
+        /// choosing the first overload that takes that many arguments and that each converts to; its
+        /// out parameters come back after the return value.
+        /// </summary>
+        int ReflectionCall(IntPtr L)
+        {
+            try
+            {
+                var lua = KeraLua.Lua.FromIntPtr(L);
+                object o = FastGetCSObj(L, 1);
+                string name = lua.ToString(2, false);
+                int argCount = lua.GetTop() - 2;
+                foreach (var method in o.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance))
+                {
+                    var parameters = method.GetParameters();
+                    if (method.Name != name || method.ContainsGenericParameters || parameters.Count(p => !p.IsOut) != argCount)
+                    {
+                        continue;
+                    }
+                    var args = new object[parameters.Length];
+                    int index = 3;
+                    bool fits = true;
+                    for (int i = 0; i < parameters.Length && fits; i++)
+                    {
+                        if (!parameters[i].IsOut)
+                        {
+                            fits = Assignable(L, index, parameters[i].ParameterType);
+                            args[i] = fits ? GetObject(L, index, parameters[i].ParameterType) : null;
+                            index++;
+                        }
+                    }
+                    if (!fits)
+                    {
+                        continue;
+                    }
+                    object result = method.Invoke(o, BindingFlags.DoNotWrapExceptions, null, args, null);
+                    int count = 0;
+                    if (method.ReturnType != typeof(void))
+                    {
+                        Push(L, result);
+                        count++;
+                    }
+                    for (int i = 0; i < parameters.Length; i++)
+                    {
+                        if (parameters[i].IsOut)
+                        {
+                            Push(L, args[i]);
+                            count++;
+                        }
+                    }
+                    return count;
+                }
+                return LuaDLL.Lua.luaL_error(L, "invalid arguments to " + name);
+            }
+            catch (Exception e)
+            {
+                return LuaDLL.Lua.luaL_error(L, "c# exception:" + e);
+            }
         }
 
         internal void RegisterMeta(Type type, int reference)
@@ -335,8 +485,12 @@ namespace XLua
         /// </summary>
         public bool Assignable<T>(IntPtr L, int index)
         {
+            return Assignable(L, index, typeof(T));
+        }
+
+        bool Assignable(IntPtr L, int index, Type type)
+        {
             var lua = KeraLua.Lua.FromIntPtr(L);
-            Type type = typeof(T);
             if (type == typeof(object))
             {
                 return true;
