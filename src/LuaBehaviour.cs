@@ -8,7 +8,8 @@ using XLua;
 public class LuaBehaviour : MonoBehaviour
 {
 	/// <summary>
-	/// Shared by every instance; a component is added only once its script load has completed.
+	/// Shared by every instance; a component is added only once its script load has completed, and
+	/// removed when it is destroyed.
 	/// </summary>
 	protected static List<LuaBehaviour> loadedScripts = new List<LuaBehaviour>();
   public string luaScript;
@@ -105,6 +106,7 @@ public class LuaBehaviour : MonoBehaviour
     if(luaOnDestroy != null) {
       luaOnDestroy(table);
     }
+    loadedScripts.Remove(this);
     ResetProperties();
   }
 

@@ -42,6 +42,7 @@ return M
         Assert.Equal("instance", id);
         Assert.NotNull(start);
 
+        Assert.Contains(behaviour, LoadedScripts);
         Player.RunFrames(2);
         behaviour.gameObject.SetActive(false);
         behaviour.gameObject.SetActive(true);
@@ -49,7 +50,7 @@ return M
         Player.RunFrame();
 
         Assert.EndsWith("enable,start,fixed,update,fixed,update,disable,enable,disable,destroy", Events);
-        Assert.Contains(behaviour, LoadedScripts);
+        Assert.DoesNotContain(behaviour, LoadedScripts);
     }
 
     [Fact]

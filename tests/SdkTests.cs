@@ -46,6 +46,8 @@ public class SdkTests
         var opened = Handed(java, "openCustomerSystem", 1);
         opened.Invoke("onSuc", new object[0]);
         opened.Invoke("onFail", new object[] { 3, "offline" });
+        Assert.Empty(listener.events);
+        Player.RunFrame();
 
         CustomerSystemService.unreadMessageCount = 5;
         try
@@ -58,6 +60,8 @@ public class SdkTests
         }
         service.StartPollingUnreadMessageCount(listener);
         Handed(java, "startPollingUnreadMessageCount").Invoke("onUnreadMessageResult", new object[] { 2 });
+        Assert.Equal(2, listener.events.Count);
+        Player.RunFrame();
         service.SetPollingUnreadMessageIntervalSecond(30);
         service.StopPolling();
 

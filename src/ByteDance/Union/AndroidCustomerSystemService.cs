@@ -54,8 +54,8 @@ namespace ByteDance.Union
         }
 
         /// <summary>
-        /// Unlike the other bridges here, results are not posted through UnityDispatcher. The C#
-        /// callback runs on whatever thread Java calls it from.
+        /// Like the other bridges here, results are posted through UnityDispatcher, so the C#
+        /// callback runs on the main thread.
         /// </summary>
         sealed class AndroidFindUnReadMessageCountCallback : AndroidJavaProxy
         {
@@ -73,7 +73,7 @@ namespace ByteDance.Union
                 // A null C# callback is allowed, and results are then dropped without notice.
                 if (_findUnReadMessageCountCallback != null)
                 {
-                    _findUnReadMessageCountCallback.OnUnreadMessageResult(unReadMessageCount);
+                    UnityDispatcher.PostTask(() => { _findUnReadMessageCountCallback.OnUnreadMessageResult(unReadMessageCount); });
                 }
             }
 
@@ -81,7 +81,7 @@ namespace ByteDance.Union
             {
                 if (_findUnReadMessageCountCallback != null)
                 {
-                    _findUnReadMessageCountCallback.OnFail(code, msg);
+                    UnityDispatcher.PostTask(() => { _findUnReadMessageCountCallback.OnFail(code, msg); });
                 }
             }
         }
@@ -104,7 +104,7 @@ namespace ByteDance.Union
             {
                 if (_openCustomerSystemCallback != null)
                 {
-                    _openCustomerSystemCallback.OnSuc();
+                    UnityDispatcher.PostTask(() => { _openCustomerSystemCallback.OnSuc(); });
                 }
             }
 
@@ -112,7 +112,7 @@ namespace ByteDance.Union
             {
                 if (_openCustomerSystemCallback != null)
                 {
-                    _openCustomerSystemCallback.OnFail(code, msg);
+                    UnityDispatcher.PostTask(() => { _openCustomerSystemCallback.OnFail(code, msg); });
                 }
             }
         }

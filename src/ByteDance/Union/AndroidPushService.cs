@@ -82,7 +82,7 @@ namespace ByteDance.Union
                     notifyClick.imgUrl = imgUrl;
                     notifyClick.uri = uri;
                     notifyClick.msgId = msgId;
-                    UnityDispatcher.PostTask(() => { Android_Notification_Click_Callback(notifyClick); });
+                    UnityDispatcher.PostTask(() => { Android_Notification_Click_Callback?.Invoke(notifyClick); });
                 }
             }
         }
@@ -108,7 +108,7 @@ namespace ByteDance.Union
                     pushArriveEntity.imgUrl = imgUrl;
                     pushArriveEntity.openUrl = openUrl;
                     pushArriveEntity.msgId = msgId;
-                    UnityDispatcher.PostTask(() => { Android_Push_Message_Arrive_Callback(pushArriveEntity); });
+                    UnityDispatcher.PostTask(() => { Android_Push_Message_Arrive_Callback?.Invoke(pushArriveEntity); });
                 }
             }
         }
