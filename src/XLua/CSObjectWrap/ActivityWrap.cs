@@ -6,15 +6,15 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(IntPtr L)
         {
-            ObjectTranslator translator1 = ObjectTranslatorPool.Instance.Find(L);
-            Type type2 = typeof(Activity);
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            Type type = typeof(Activity);
             // The 2 is the method count and must match the two RegisterFunc calls that follow.
-            Utils.BeginObjectRegister(type2, L, translator1, 0, 2, 0, 0, -1);
-            Utils.RegisterFunc(L, -3, "setGameReady", _m_setGameReady);
-            Utils.RegisterFunc(L, -3, "Restart", _m_Restart);
-            Utils.EndObjectRegister(type2, L, translator1, null, null, null, null, null);
-            Utils.BeginClassRegister(type2, L, __CreateInstance, 1, 0, 0);
-            Utils.EndClassRegister(type2, L, translator1);
+            Utils.BeginObjectRegister(type, L, translator, 0, 2, 0, 0, -1);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "setGameReady", _m_setGameReady);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "Restart", _m_Restart);
+            Utils.EndObjectRegister(type, L, translator, null, null, null, null, null);
+            Utils.BeginClassRegister(type, L, __CreateInstance, 1, 0, 0);
+            Utils.EndClassRegister(type, L, translator);
         }
 
         [MonoPInvokeCallback(typeof(lua_CSFunction))]
@@ -22,21 +22,21 @@ namespace XLua.CSObjectWrap
         {
             try
             {
-                ObjectTranslator translator1 = ObjectTranslatorPool.Instance.Find(L);
-                int num1 = LuaDLL.Lua.lua_gettop(L);
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+                int gen_param_count = LuaDLL.Lua.lua_gettop(L);
                 // Only a stack of exactly one value builds an object; any other count falls
                 // through to the invalid-arguments error below.
-                if (num1 == 1)
+                if (gen_param_count == 1)
                 {
-                    Activity obj1 = new Activity();
-                    translator1.Push(L, obj1);
+                    Activity gen_ret = new Activity();
+                    translator.Push(L, gen_ret);
                     // One result: the new object.
                     return 1;
                 }
             }
-            catch (Exception exception1)
+            catch (Exception gen_e)
             {
-                return LuaDLL.Lua.luaL_error(L, "c# exception:" + exception1);
+                return LuaDLL.Lua.luaL_error(L, "c# exception:" + gen_e);
             }
             return LuaDLL.Lua.luaL_error(L, "invalid arguments to Activity constructor!");
         }
@@ -46,19 +46,19 @@ namespace XLua.CSObjectWrap
         {
             try
             {
-                ObjectTranslator translator1 = ObjectTranslatorPool.Instance.Find(L);
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
                 // Slot 1 is the receiver; a non-Activity value fails the cast and comes back to
                 // Lua as an error.
-                Activity obj1 = (Activity) translator1.FastGetCSObj(L, 1);
+                Activity gen_to_be_invoked = (Activity) translator.FastGetCSObj(L, 1);
                 // Lua treats nil, false or a missing argument as false and everything else as
                 // true.
-                bool flag1 = LuaDLL.Lua.lua_toboolean(L, 2);
-                obj1.setGameReady(flag1);
+                bool gen_arg_1 = LuaDLL.Lua.lua_toboolean(L, 2);
+                gen_to_be_invoked.setGameReady(gen_arg_1);
                 return 0;
             }
-            catch (Exception exception1)
+            catch (Exception gen_e)
             {
-                return LuaDLL.Lua.luaL_error(L, "c# exception:" + exception1);
+                return LuaDLL.Lua.luaL_error(L, "c# exception:" + gen_e);
             }
         }
 
@@ -67,14 +67,14 @@ namespace XLua.CSObjectWrap
         {
             try
             {
-                ObjectTranslator translator1 = ObjectTranslatorPool.Instance.Find(L);
-                Activity obj1 = (Activity) translator1.FastGetCSObj(L, 1);
-                obj1.Restart();
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+                Activity gen_to_be_invoked = (Activity) translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.Restart();
                 return 0;
             }
-            catch (Exception exception1)
+            catch (Exception gen_e)
             {
-                return LuaDLL.Lua.luaL_error(L, "c# exception:" + exception1);
+                return LuaDLL.Lua.luaL_error(L, "c# exception:" + gen_e);
             }
         }
     }

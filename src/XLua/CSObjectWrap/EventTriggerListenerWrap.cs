@@ -24,42 +24,42 @@ namespace XLua.CSObjectWrap
             // The counts are 0 metamethods, 7 methods, 8 getters and 8 setters. They match the
             // registrations below, so change them whenever a registration is added or removed.
             Utils.BeginObjectRegister(type, L, translator, 0, 7, 8, 8, -1);
-            // Index -3 is the method table that BeginObjectRegister leaves on the stack. -2 is the
-            // getter table and -1 is the setter table.
-            Utils.RegisterFunc(L, -3, "OnPointerClick", (XLua.LuaDLL.lua_CSFunction)_m_OnPointerClick);
-            Utils.RegisterFunc(L, -3, "OnPointerDown", (XLua.LuaDLL.lua_CSFunction)_m_OnPointerDown);
-            Utils.RegisterFunc(L, -3, "OnPointerEnter", (XLua.LuaDLL.lua_CSFunction)_m_OnPointerEnter);
-            Utils.RegisterFunc(L, -3, "OnPointerExit", (XLua.LuaDLL.lua_CSFunction)_m_OnPointerExit);
-            Utils.RegisterFunc(L, -3, "OnPointerUp", (XLua.LuaDLL.lua_CSFunction)_m_OnPointerUp);
-            Utils.RegisterFunc(L, -3, "OnSelect", (XLua.LuaDLL.lua_CSFunction)_m_OnSelect);
-            Utils.RegisterFunc(L, -3, "OnUpdateSelected", (XLua.LuaDLL.lua_CSFunction)_m_OnUpdateSelected);
+            // METHOD_IDX (-3) is the method table that BeginObjectRegister leaves on the stack.
+            // GETTER_IDX (-2) is the getter table and SETTER_IDX (-1) is the setter table.
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "OnPointerClick", _m_OnPointerClick);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "OnPointerDown", _m_OnPointerDown);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "OnPointerEnter", _m_OnPointerEnter);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "OnPointerExit", _m_OnPointerExit);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "OnPointerUp", _m_OnPointerUp);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "OnSelect", _m_OnSelect);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "OnUpdateSelected", _m_OnUpdateSelected);
             // Each getter reuses a setter's name, but they go into separate tables, so the names
             // do not clash.
-            Utils.RegisterFunc(L, -2, "onClick", (XLua.LuaDLL.lua_CSFunction)_g_get_onClick);
-            Utils.RegisterFunc(L, -2, "onDown", (XLua.LuaDLL.lua_CSFunction)_g_get_onDown);
-            Utils.RegisterFunc(L, -2, "onEnter", (XLua.LuaDLL.lua_CSFunction)_g_get_onEnter);
-            Utils.RegisterFunc(L, -2, "onExit", (XLua.LuaDLL.lua_CSFunction)_g_get_onExit);
-            Utils.RegisterFunc(L, -2, "onUp", (XLua.LuaDLL.lua_CSFunction)_g_get_onUp);
-            Utils.RegisterFunc(L, -2, "onSelect", (XLua.LuaDLL.lua_CSFunction)_g_get_onSelect);
-            Utils.RegisterFunc(L, -2, "onUpdateSelect", (XLua.LuaDLL.lua_CSFunction)_g_get_onUpdateSelect);
-            Utils.RegisterFunc(L, -2, "onGuideEnd", (XLua.LuaDLL.lua_CSFunction)_g_get_onGuideEnd);
-            Utils.RegisterFunc(L, -1, "onClick", (XLua.LuaDLL.lua_CSFunction)_s_set_onClick);
-            Utils.RegisterFunc(L, -1, "onDown", (XLua.LuaDLL.lua_CSFunction)_s_set_onDown);
-            Utils.RegisterFunc(L, -1, "onEnter", (XLua.LuaDLL.lua_CSFunction)_s_set_onEnter);
-            Utils.RegisterFunc(L, -1, "onExit", (XLua.LuaDLL.lua_CSFunction)_s_set_onExit);
-            Utils.RegisterFunc(L, -1, "onUp", (XLua.LuaDLL.lua_CSFunction)_s_set_onUp);
-            Utils.RegisterFunc(L, -1, "onSelect", (XLua.LuaDLL.lua_CSFunction)_s_set_onSelect);
-            Utils.RegisterFunc(L, -1, "onUpdateSelect", (XLua.LuaDLL.lua_CSFunction)_s_set_onUpdateSelect);
-            Utils.RegisterFunc(L, -1, "onGuideEnd", (XLua.LuaDLL.lua_CSFunction)_s_set_onGuideEnd);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "onClick", _g_get_onClick);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "onDown", _g_get_onDown);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "onEnter", _g_get_onEnter);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "onExit", _g_get_onExit);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "onUp", _g_get_onUp);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "onSelect", _g_get_onSelect);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "onUpdateSelect", _g_get_onUpdateSelect);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "onGuideEnd", _g_get_onGuideEnd);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "onClick", _s_set_onClick);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "onDown", _s_set_onDown);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "onEnter", _s_set_onEnter);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "onExit", _s_set_onExit);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "onUp", _s_set_onUp);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "onSelect", _s_set_onSelect);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "onUpdateSelect", _s_set_onUpdateSelect);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "onGuideEnd", _s_set_onGuideEnd);
             Utils.EndObjectRegister(type, L, translator, null, null, null, null, null);
 
             // The constructor passed here is what runs when Lua calls the class itself. It is the
             // only way these scripts create an instance.
             Utils.BeginClassRegister(type, L, __CreateInstance, 3, 0, 0);
-            // Index -4 is the class table. Functions here are called with dot syntax, so their
+            // CLS_IDX (-4) is the class table. Functions here are called with dot syntax, so their
             // arguments start at stack slot 1 with no self.
-            Utils.RegisterFunc(L, -4, "Get", _m_Get_xlua_st_);
-            Utils.RegisterFunc(L, -4, "Copy", _m_Copy_xlua_st_);
+            Utils.RegisterFunc(L, Utils.CLS_IDX, "Get", _m_Get_xlua_st_);
+            Utils.RegisterFunc(L, Utils.CLS_IDX, "Copy", _m_Copy_xlua_st_);
             Utils.EndClassRegister(type, L, translator);
         }
 

@@ -24,21 +24,21 @@ namespace XLua.CSObjectWrap
             // Field count 14 is one more than the 13 functions registered below. Keep that offset
             // when adding or removing a function.
             Utils.BeginClassRegister(type, L, __CreateInstance, 14, 0, 0);
-            // Index -4 is the class table left on the stack by BeginClassRegister. Any extra push
+            // CLS_IDX (-4) is the class table left on the stack by BeginClassRegister. Any extra push
             // before EndClassRegister would shift it.
-            Utils.RegisterFunc(L, -4, "OnEventRegister", _m_OnEventRegister_xlua_st_);
-            Utils.RegisterFunc(L, -4, "OnEventLogin", _m_OnEventLogin_xlua_st_);
-            Utils.RegisterFunc(L, -4, "OnEventPurchase", _m_OnEventPurchase_xlua_st_);
-            Utils.RegisterFunc(L, -4, "OnEventAccessAccount", _m_OnEventAccessAccount_xlua_st_);
-            Utils.RegisterFunc(L, -4, "OnEventQuest", _m_OnEventQuest_xlua_st_);
-            Utils.RegisterFunc(L, -4, "OnEventUpdateLevel", _m_OnEventUpdateLevel_xlua_st_);
-            Utils.RegisterFunc(L, -4, "OnEventCreateGameRole", _m_OnEventCreateGameRole_xlua_st_);
-            Utils.RegisterFunc(L, -4, "OnEventCheckOut", _m_OnEventCheckOut_xlua_st_);
-            Utils.RegisterFunc(L, -4, "OnEventAddToFavorite", _m_OnEventAddToFavorite_xlua_st_);
-            Utils.RegisterFunc(L, -4, "OnEventAccessPaymentChannel", _m_OnEventAccessPaymentChannel_xlua_st_);
-            Utils.RegisterFunc(L, -4, "OnEventAddCart", _m_OnEventAddCart_xlua_st_);
-            Utils.RegisterFunc(L, -4, "OnEventViewContent", _m_OnEventViewContent_xlua_st_);
-            Utils.RegisterFunc(L, -4, "OnEventV3", _m_OnEventV3_xlua_st_);
+            Utils.RegisterFunc(L, Utils.CLS_IDX, "OnEventRegister", _m_OnEventRegister_xlua_st_);
+            Utils.RegisterFunc(L, Utils.CLS_IDX, "OnEventLogin", _m_OnEventLogin_xlua_st_);
+            Utils.RegisterFunc(L, Utils.CLS_IDX, "OnEventPurchase", _m_OnEventPurchase_xlua_st_);
+            Utils.RegisterFunc(L, Utils.CLS_IDX, "OnEventAccessAccount", _m_OnEventAccessAccount_xlua_st_);
+            Utils.RegisterFunc(L, Utils.CLS_IDX, "OnEventQuest", _m_OnEventQuest_xlua_st_);
+            Utils.RegisterFunc(L, Utils.CLS_IDX, "OnEventUpdateLevel", _m_OnEventUpdateLevel_xlua_st_);
+            Utils.RegisterFunc(L, Utils.CLS_IDX, "OnEventCreateGameRole", _m_OnEventCreateGameRole_xlua_st_);
+            Utils.RegisterFunc(L, Utils.CLS_IDX, "OnEventCheckOut", _m_OnEventCheckOut_xlua_st_);
+            Utils.RegisterFunc(L, Utils.CLS_IDX, "OnEventAddToFavorite", _m_OnEventAddToFavorite_xlua_st_);
+            Utils.RegisterFunc(L, Utils.CLS_IDX, "OnEventAccessPaymentChannel", _m_OnEventAccessPaymentChannel_xlua_st_);
+            Utils.RegisterFunc(L, Utils.CLS_IDX, "OnEventAddCart", _m_OnEventAddCart_xlua_st_);
+            Utils.RegisterFunc(L, Utils.CLS_IDX, "OnEventViewContent", _m_OnEventViewContent_xlua_st_);
+            Utils.RegisterFunc(L, Utils.CLS_IDX, "OnEventV3", _m_OnEventV3_xlua_st_);
             
             Utils.EndClassRegister(type, L, translator);
         }

@@ -19,16 +19,16 @@ namespace XLua.CSObjectWrap
             // below. Update them together.
             Utils.BeginObjectRegister(type, L, translator, 0, 2, 2, 2, -1);
             
-            // Offsets -3, -2 and -1 are the method, getter and setter tables in the order
-            // BeginObjectRegister left them on the stack.
-            Utils.RegisterFunc(L, -3, "SetScreen", _m_SetScreen);
-            Utils.RegisterFunc(L, -3, "RefreshSelf", _m_RefreshSelf);
+            // METHOD_IDX, GETTER_IDX and SETTER_IDX (-3, -2, -1) are the method, getter and setter
+            // tables in the order BeginObjectRegister left them on the stack.
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "SetScreen", _m_SetScreen);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "RefreshSelf", _m_RefreshSelf);
             
-            Utils.RegisterFunc(L, -2, "guideLayer", _g_get_guideLayer);
-            Utils.RegisterFunc(L, -2, "prefab", _g_get_prefab);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "guideLayer", _g_get_guideLayer);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "prefab", _g_get_prefab);
             
-            Utils.RegisterFunc(L, -1, "guideLayer", _s_set_guideLayer);
-            Utils.RegisterFunc(L, -1, "prefab", _s_set_prefab);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "guideLayer", _s_set_guideLayer);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "prefab", _s_set_prefab);
             
             Utils.EndObjectRegister(type, L, translator, null, null, null, null, null);
             
