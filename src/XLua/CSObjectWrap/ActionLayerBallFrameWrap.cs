@@ -12,32 +12,13 @@ namespace XLua.CSObjectWrap
     /// </summary>
     public class ActionLayerBallFrameWrap 
     {        
-        static XLua.LuaDLL.lua_CSFunction callback0;
-        static XLua.LuaDLL.lua_CSFunction callback1;
-        static XLua.LuaDLL.lua_CSFunction callback2;
-        static XLua.LuaDLL.lua_CSFunction callback3;
-        static XLua.LuaDLL.lua_CSFunction callback4;
-        static XLua.LuaDLL.lua_CSFunction callback5;
-        static XLua.LuaDLL.lua_CSFunction callback6;
-        static XLua.LuaDLL.lua_CSFunction callback7;
-        static XLua.LuaDLL.lua_CSFunction callback8;
-        static XLua.LuaDLL.lua_CSFunction callback9;
-        static XLua.LuaDLL.lua_CSFunction callback10;
-        static XLua.LuaDLL.lua_CSFunction callback11;
-        static XLua.LuaDLL.lua_CSFunction callback12;
-        static XLua.LuaDLL.lua_CSFunction callback13;
-        static XLua.LuaDLL.lua_CSFunction callback14;
-        static XLua.LuaDLL.lua_CSFunction callback15;
-        static XLua.LuaDLL.lua_CSFunction callback16;
-        
 		public static void __Register(RealStatePtr L)
 		{
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
 			System.Type type = typeof(ActionLayer.BallFrame);
 			// The counts are 0 metamethods, 3 methods, 7 getters and 6 setters. They must match
-			// the registrations below: 38–40 give three methods, 42–48 give seven getters, 50–55
-			// give six setters. isValid is read-only, so it has no setter. Bump the matching count
-			// whenever a member is added.
+			// the registrations below: three methods, seven getters and six setters. isValid is
+			// read-only, so it has no setter. Bump the matching count whenever a member is added.
 			Utils.BeginObjectRegister(type, L, translator, 0, 3, 7, 6);
 			
 			Utils.RegisterFunc(L, Utils.METHOD_IDX, "initEmpty", _m_initEmpty);

@@ -11,16 +11,6 @@ namespace XLua.CSObjectWrap
     /// </summary>
     public class ActionLayerCoreGameControllerWrap 
     {        
-        static XLua.LuaDLL.lua_CSFunction callback0;
-        static XLua.LuaDLL.lua_CSFunction callback1;
-        static XLua.LuaDLL.lua_CSFunction callback2;
-        static XLua.LuaDLL.lua_CSFunction callback3;
-        static XLua.LuaDLL.lua_CSFunction callback4;
-        static XLua.LuaDLL.lua_CSFunction callback5;
-        static XLua.LuaDLL.lua_CSFunction callback6;
-        static XLua.LuaDLL.lua_CSFunction callback7;
-        static XLua.LuaDLL.lua_CSFunction callback8;
-        
 		public static void __Register(RealStatePtr L)
 		{
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
