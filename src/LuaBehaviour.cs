@@ -190,7 +190,7 @@ public class LuaBehaviour : MonoBehaviour
   public static string FormatException(Exception e) {
     // Drops the last two characters, e.g. "chunk12" becomes "chunk".
     string source = (string.IsNullOrEmpty(e.Source)) ? "<no source>" : e.Source.Substring(0, e.Source.Length - 2);
-    return string.Format("{0}\nLua (at {2})", e.Message, string.Empty, source);
+    return string.Format("{0}\nLua (at {1})", e.Message, source);
   }
 
   public void reset() {

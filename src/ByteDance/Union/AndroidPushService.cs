@@ -35,9 +35,8 @@ namespace ByteDance.Union
 
         public override bool Android_NotificationPermissionEnable()
         {
-            var result = PushServiceJavaObject.Call<bool>("notificationPermissionEnable",
+            return PushServiceJavaObject.Call<bool>("notificationPermissionEnable",
                 AndroidObjectFactory.GetActivity());
-            return result;
         }
 
         public override void SetRedBadgeNumber(int badgeNumber)

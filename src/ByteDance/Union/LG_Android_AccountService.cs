@@ -29,7 +29,7 @@ namespace ByteDance.Union
             {
             }
 
-            public void onSuccess(AndroidJavaObject userObj, int apiLoginApi)
+            public void onSuccess(AndroidJavaObject userObj, int apiLoginType)
             {
                 // Parsing and the event call are queued through UnityDispatcher rather than run
                 // inside the Java callback.
@@ -37,11 +37,11 @@ namespace ByteDance.Union
                 {
                     LGUser user = new LGUser();
                     user.ParseAndroidObj(userObj);
-                    Login_Success_Callback?.Invoke(user, (LGApiLoginType) apiLoginApi);
+                    Login_Success_Callback?.Invoke(user, (LGApiLoginType) apiLoginType);
                 });
             }
 
-            public void onFail(AndroidJavaObject errorResult, int apiLoginApi)
+            public void onFail(AndroidJavaObject errorResult, int apiLoginType)
             {
                 UnityDispatcher.PostTask(() =>
                 {
@@ -54,7 +54,7 @@ namespace ByteDance.Union
                     LGSDKBaseResult result = new LGSDKBaseResult();
                     result.Errno = errorResult.Get<int>("error_code");
                     result.ErrMsg = errorResult.Get<string>("error_msg");
-                    Login_Fail_Callback?.Invoke(result, (LGApiLoginType) apiLoginApi);
+                    Login_Fail_Callback?.Invoke(result, (LGApiLoginType) apiLoginType);
                 });
             }
         }
